@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS1572, CS1570
 
-using ZalnotraControls;
+using ZalnotraPrinterControls;
 using Repetrel;
 using System;
 using System.ComponentModel;
@@ -16,7 +16,6 @@ using System.Timers;
 using System.Windows.Forms;
 using Utils;
 using Control = System.Windows.Forms.Control;
-using Message = ZalnotraControls.Message;
 using Timer = System.Threading.Timer;
 
 namespace Repetrel

@@ -634,7 +634,7 @@ namespace Repetrel
     /// Hosts one tool head's controls. Its static fields are shared by every instance, so a value
     /// set through one head is seen by all of them.
     /// </summary>
-    public class FDMExtruder : UserControl
+    public partial class FDMExtruder : UserControl
     {
         /// <summary>
         /// The callbacks below pass a head address together with a control code and a value. The

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using GCode;
 using Utils;
-using HelperControls;
-using Repetrel.PrinterControlPanels.PnPMechanisms;
 
 namespace Repetrel
 {

@@ -16,14 +16,6 @@ namespace Repetrel
         /// injection, locking, OPC UA publishing and offset updates; any left unassigned are null,
         /// so invoking one without a check throws NullReferenceException.
         /// </summary>
-        public delegate int intDelegate(Int32 k);
-        public delegate string stringDelegate(string s);
-        public delegate int intStringDelegate(int k, string s);
-        public delegate int simpleDelegate();
-        public delegate void colorDelegate(Color color);
-        public delegate void headDelegate(decimal dec);
-        public delegate void opcAddVarObject(Int32 num);
-        public delegate void OpcNodeWriteDelegate(UInt16 num, Int32 value);
 
         /// <summary>
         /// Counts calls between temperature log samples, so the history is recorded only on some
@@ -144,10 +136,8 @@ namespace Repetrel
         /// </summary>
         public int headCloneAlias = 0;
 
-        public delegate void SimpleInt(int k);
         public SimpleInt RequestSoapString;
         public SimpleInt RequestFirmwareUpdate;
-        public delegate void SimpleAction();
         public SimpleAction RequestCanSimpleControl;
 
         public NumericUpDown NudDesiredFushionTemp;
@@ -535,8 +525,6 @@ namespace Repetrel
         public string DeviceInfo { get; set; }
         public string CPUUUID { get; set; }
         public int FlashSize { get; set; }
-
-        private IContainer components = null;
 
         public Color HeadColor
         {
