@@ -72,6 +72,14 @@ namespace Repetrel.Tests
             return Sent;
         }
 
+        /// <summary>Calls one of the panel's own handlers or methods that no control reaches here.</summary>
+        public List<string> Call(string method, params object[] args)
+        {
+            Sent.Clear();
+            typeof(FDMExtruder).GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(Panel, args);
+            return Sent;
+        }
+
         public static MouseEventArgs Mouse(MouseButtons button = MouseButtons.Left)
         {
             return new MouseEventArgs(button, 1, 5, 5, 0);
