@@ -916,9 +916,8 @@ namespace Repetrel
             TryInjectManualCommand("M221 S" + NUDFudgeFactor.Value.ToString() + " T" + NudExtruderAddress.Value.ToString() + " P" + NUDPulsesPerNanoliter.Value.ToString() +
                                         " W" + NudNozzleDiameter.Value.ToString() + " Z" + ZlayerHeightInMillimeters.ToString());
             if (headCloneAlias == 0) return;
-            // This adds 10 to the alias, so aliases 6-10 give 16-20, unlike the table in
-            // writeHeadCloneCode which maps them to 21-25.
-            int Tcloned = headCloneAlias + 10;
+            // Aliases 1-5 clone onto heads 11-15 and 6-10 onto 21-25, as in writeHeadCloneCode.
+            int Tcloned = headCloneAlias + (headCloneAlias > 5 ? 15 : 10);
             TryInjectManualCommand("M703 T" + ADDRESS.ToString() + " S" + Tcloned.ToString());
 
         }

@@ -596,7 +596,7 @@ namespace Repetrel
             TBFanControl.Text = "---";
             TBFusionChamberHeaterEnable.Text = NudDesiredFushionTemp.Value.ToString();
             TBHotBedHeaterEnable.Text = NUDDesiredHotBedTemp.Value.ToString();
-            TBHotBedHeaterEnable.Text = NUDDesiredChamberTemp.Value.ToString();
+            TBChamberHeaterEnable.Text = NUDDesiredChamberTemp.Value.ToString();
             Enabled = true;
 
             SelectedGroupBox = 0;
