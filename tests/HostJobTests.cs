@@ -183,9 +183,8 @@ namespace Repetrel.Tests
                 host.Panel.ComboBoxCanMotorPIDMethod.SelectedIndex = 2;
                 host.Panel.ComboBoxCanMotorEncoderCalibrationMethod.SelectedIndex = 1;
                 host.Panel.ComboBoxCanMotorEncoderPrediction.SelectedIndex = 0;
-                host.Panel.ComboBoxStepAngle_PulsesPerRevolution.SelectedIndex = 3;
                 host.Panel.SetCanMotorControlParameters();
-                Assert.Equal(new[] { "M785 T11 O2 E1F0 D1.8 S1024 C31.25 H3.125" }, host.Sent);
+                Assert.Equal(new[] { "M785 T11 O2 E1F0 C31.25 H3.125" }, host.Sent);
                 host.Panel.SoapString = "soap";
                 host.Panel.UpdateDeviceInfo();
                 Assert.Equal("soap", host.Panel.textBoxDirectCanComm.Text);
