@@ -27,6 +27,7 @@ namespace FDMExtruderExample
             panel.RequestSoapString = address => Console.WriteLine("RequestSoapString: T" + address);
             panel.RequestFirmwareUpdate = address => Console.WriteLine("RequestFirmwareUpdate: T" + address);
             panel.RequestCanSimpleControl = (address, control, value) => Console.WriteLine("RequestCanSimpleControl: T" + address + " " + control + " " + value);
+            panel.ADDRESS = 1;
             panel.BeginTemperatureLogging(new GraphChannelData());
             panel.enableHead();
 
