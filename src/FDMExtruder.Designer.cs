@@ -139,6 +139,7 @@ namespace Repetrel
                     mixedHumAndTemp=(int)Humidity * 4096;
                     mixedHumAndTemp += (int)ChamberTemp;
 
+                    anAmps = chamberValue / 10.0f;
                     setPowerLevel = ((double)anAmps * (double)laserPowerMultiplier * (double)NUDLaserPowerMultiplier.Value);
                     laserPower = setPowerLevel.ToString("0.#");
 
@@ -347,7 +348,7 @@ namespace Repetrel
             }
             else
             {
-                TryInjectManualCommandFirst("M623 D" + NUDLaserTestTime.Value.ToString() + " P" + DesiredPower.ToString());
+                TryInjectManualCommandFirst("M623 D" + NUDLaserTestTime.Value.ToString() + " P" + DesiredPower.ToString() + " T" + NudExtruderAddress.Value.ToString());
                 PulseTimer = (int)(NUDLaserTestTime.Value/500); if (PulseTimer < 1) PulseTimer = 1;
             }
         }

@@ -32,7 +32,7 @@ namespace Repetrel
             int DesiredPulse = 1000;
             float PulseDwell = DesiredPulse / speed;
             //First short pulse to load Material
-            TryInjectManualCommand("M723 S" + 500 + NudExtrudeSpeed.Value + " E" + 5000 + addressString);
+            TryInjectManualCommand("M723 S" + 500 + " E" + 5000 + addressString);
             TryInjectManualCommand("G4 S10");
             TryInjectManualCommand("M0 ;SAY Clean Nozzle tip and press Start Button");
             //This While Loop sets up sequency of blocking dispensing pulse
@@ -145,7 +145,7 @@ namespace Repetrel
 
         private void NUD_PWM2_Freq_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            TryInjectManualCommand("M243 I" + 0 + " S" + 50 + " T" + NudExtruderAddress.Value.ToString() + "F" + NUD_PWM2_Freq.Value);
+            TryInjectManualCommand("M243 I" + 1 + " S" + 50 + " T" + NudExtruderAddress.Value.ToString() + "F" + NUD_PWM2_Freq.Value);
         }
 
         public void UpdateDeviceInfo()

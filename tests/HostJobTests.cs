@@ -45,6 +45,9 @@ namespace Repetrel.Tests
                 Assert.Equal("T=24°C", host.Panel.labelChamberTemp.Text);
                 Assert.Equal("H=35%", host.Panel.labelChamberHumidity.Text);
                 Assert.Equal(2, host.Log.ChannelData.Count);
+                host.Panel.HEADTYPE = HeadType.Laser_2;
+                host.Panel.SetTemperatureOrPower("T 30 0 500 0", 0, 0, 0);
+                Assert.Equal("0.8 W", host.Panel.LabelAdjustedLaserPower.Text);
             }
         }
 

@@ -112,7 +112,7 @@ namespace Repetrel.Tests
         {
             using (PanelHost host = new PanelHost(HeadType.Laser_2))
             {
-                Assert.Equal(new[] { "M623 D1000 P100" }, host.Click("TBLaserControl"));
+                Assert.Equal(new[] { "M623 D1000 P100 T11" }, host.Click("TBLaserControl"));
                 Assert.Equal(new[] { "M620 E1.0 T11" }, host.Click("TBLaserPowerSupplyControl"));
                 host.Call("timer1_Tick", null, EventArgs.Empty);
                 Assert.True(host.Panel.TBLaserControl.STATE);
@@ -215,6 +215,7 @@ namespace Repetrel.Tests
                 host.Panel.SoapRequestDate = DateTime.Now.AddSeconds(-20);
                 Assert.Empty(host.Call("timer1_Tick", null, EventArgs.Empty));
                 Assert.Equal(new[] { "M243 I0 S50 T11F200" }, host.Raise("NUD_PWM1_Freq", "OnDoubleClick"));
+                Assert.Equal(new[] { "M243 I1 S50 T11F200" }, host.Raise("NUD_PWM2_Freq", "OnMouseDoubleClick", PanelHost.Mouse()));
             }
         }
 
@@ -268,7 +269,7 @@ namespace Repetrel.Tests
                 host.Panel.NUDPulsesPerNanoliter.Value = 2.5M;
                 host.Panel.createGcodeToDispense100ulOfMaterial();
                 Assert.Equal(new[] {
-                    "M723 S500500 E5000 T11", "G4 S10", "M0 ;SAY Clean Nozzle tip and press Start Button",
+                    "M723 S500 E5000 T11", "G4 S10", "M0 ;SAY Clean Nozzle tip and press Start Button",
                     "M723 S500 T11 E1000", "G4 S2", "M723 S500 T11 E1000", "G4 S2", "M723 S500 T11 E500", "G4 S1",
                     "M792 ;SAY Finished, Please weigh dispensed material" }, host.Sent);
             }
