@@ -33,7 +33,7 @@ namespace Repetrel
 
                 case HeadType.HotBed_200:
                     SetupHeadDisplay(GBArrayHotBed, "Bed_200", true, false, false);
-                    SetMaxTemperature(235f);
+                    SetMaxTemperature(205f);
                     labelAmbientTemperature.Text = "<CHAMBER>";
                     break;
 
@@ -178,7 +178,7 @@ namespace Repetrel
             {
                 TBFanControl.Image = Repetrel.Properties.Resources.fanoff_48x48;
                 TBFanControl.ONIMAGE = Repetrel.Properties.Resources.fanon_48x48;
-                TBFanControl.OFFIMAGE = Repetrel.Properties.Resources.fanon_48x48;
+                TBFanControl.OFFIMAGE = Repetrel.Properties.Resources.fanoff_48x48;
             }
 
             WorkingGroupBoxArray = WorkGBox;
@@ -188,7 +188,7 @@ namespace Repetrel
             WorkGBox[0].Text = "T" + NudExtruderAddress.Value.ToString() + ":" + HeadLabel;
             // These are chained assignments, so both controls in each pair are always shown or
             // hidden together.
-            TBFusionChamberHeaterEnable.Visible = NudExtruderAddress.Visible = ShowHeatereEnble;
+            TBFusionChamberHeaterEnable.Visible = NudDesiredFushionTemp.Visible = ShowHeatereEnble;
             TBFanControl.Visible = NUDFanDutyCycle.Visible = ShowFan;
             TBExtruderMotorEnable.Visible = NudExtrudeSpeed.Visible = ShowMotor;
         }
@@ -555,9 +555,7 @@ namespace Repetrel
         {
             ColorDialog cd = new ColorDialog();
             DialogResult dr = cd.ShowDialog();
-            // If the dialog is cancelled, the method returns before Dispose, so Dispose runs only
-            // after an OK result.
-            if (dr != DialogResult.OK) return;
+            if (dr != DialogResult.OK) { cd.Dispose(); return; }
 
             buttonMaterialColor.BackColor = cd.Color;
             cd.Dispose();

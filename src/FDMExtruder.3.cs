@@ -762,7 +762,7 @@ namespace Repetrel
                 case 2: return 2;
                 case 3: return 3;
                 case 4: return 4;
-                case 5: return 21;
+                case 5: return 5;
                 case 11: return 1;
                 case 12: return 2;
                 case 13: return 3;

@@ -424,8 +424,8 @@ namespace Repetrel
 
             // The whole file is read as one string and passed to DeSerialize.
             SoapString = sr.ReadToEnd();
-            DeSerialize(SoapString);
             sr.Dispose();
+            DeSerialize(SoapString);
             Load.Dispose();
 
         }
@@ -612,6 +612,8 @@ namespace Repetrel
         {
 
             ActualTemperatureNode = null;
+            DesiredTemperatureNode = null;
+            DesiredHotBedTemperatureNode = null;
             ChamberTemperatureNode = null;
             HeaterDutyNode = null;
             FanDutyNode = null;

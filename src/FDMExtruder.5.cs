@@ -181,7 +181,7 @@ namespace Repetrel
         [Description("Emo_50")]
         Emo_50,
 
-        [Description("Volano_15")]
+        [Description("Volcano_15")]
         Volcano_15,
         [Description("Volcano_25")]
         Volcano_25,

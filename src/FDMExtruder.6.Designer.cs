@@ -155,7 +155,7 @@ namespace Repetrel
             this.ForeColor = System.Drawing.Color.Aqua;
             this.Name = "FDMExtruder";
             this.Size = new System.Drawing.Size(1936, 1000);
-            toolTip1.SetToolTip(this, "CO2 Laser Lens, must be installed for CO2 laser to work");
+            toolTip1.SetToolTip(this.GBCO2Lens, "CO2 Laser Lens, must be installed for CO2 laser to work");
             this.Load += new System.EventHandler(this.FDMExtruder_Load);
             this.VisibleChanged += new System.EventHandler(this.FDMExtruder_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize)(this.NudRetractSteps)).EndInit();

@@ -376,7 +376,7 @@ namespace Repetrel
         private void buttonSetHeadAlias_Click(object sender, EventArgs e)
         {
             headCloneAlias++;
-            if (headCloneAlias == (int)ADDRESS - 10) headCloneAlias++;
+            if (headCloneAlias == (int)ADDRESS - ((int)ADDRESS > 20 ? 15 : 10)) headCloneAlias++;
             switch (headCloneAlias)
             {
                 case 0:

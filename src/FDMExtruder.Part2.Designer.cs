@@ -130,7 +130,7 @@ namespace Repetrel
             "MK450",
             "Emo_25",
             "Emo_50",
-            "Volano_15",
+            "Volcano_15",
             "Volcano_25",
             "Volcano_50",
             "Krakatoa_15",

@@ -723,7 +723,7 @@ namespace Repetrel
             this.toolTip1.SetToolTip(this.TBMegFDac_Control, "Controls Main Power to UV PEN power regulator.\r\nMust be enabled for Manual operat" +
         "ion of the UV Light.");
             this.TBMegFDac_Control.UncheckedColor = System.Drawing.Color.Lime;
-            this.TBMegFDac_Control.UncheckedText = "Freq\\nLock";
+            this.TBMegFDac_Control.UncheckedText = "Freq\r\nLock";
             this.TBMegFDac_Control.UncheckedTextColor = System.Drawing.Color.Black;
             this.TBMegFDac_Control.UseCompatibleTextRendering = true;
             this.TBMegFDac_Control.UseVisualStyleBackColor = false;

@@ -109,7 +109,7 @@ namespace Repetrel.Tests
                 host.Panel.ADDRESS = 18;
                 Assert.Equal(-1, host.Panel.GetHeadIndex());
                 Assert.Equal(8, host.Panel.DetermineHeadOffset(23));
-                Assert.Equal(21, host.Panel.DetermineHeadOffset(5));
+                Assert.Equal(5, host.Panel.DetermineHeadOffset(5));
                 Assert.Equal(0, host.Panel.DetermineHeadOffset(18));
                 StreamWriter file = new StreamWriter(new MemoryStream());
                 host.Panel.WriteInitialPrintHeadParameters(file);
