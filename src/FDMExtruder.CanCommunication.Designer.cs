@@ -5,7 +5,7 @@ namespace Repetrel
 {
     public partial class FDMExtruder : UserControl
     {
-        private void InitializeComponentPart7()
+        private void InitializeCanCommunicationControls()
         {
             this.btnCanFanOnOff.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCanFanOnOff.BackColor = System.Drawing.Color.Lime;

@@ -1153,12 +1153,12 @@ namespace Repetrel
             this.label72.ForeColor = System.Drawing.Color.Aqua;
             this.label72.Location = new System.Drawing.Point(12, 179);
             this.label72.Name = "label72";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeHeadBedChamberControls();
+            this.InitializePickPlaceLaserProbeControls();
+            this.InitializePlotMegCanMotorControls();
+            this.InitializeUvataOffsetsLaserControls();
+            this.InitializeProbePickPlaceCanBoxes();
+            this.InitializeCanCommunicationControls();
         }
 
             #endregion

@@ -2,7 +2,7 @@ namespace Repetrel
 {
     public partial class FDMExtruder : System.Windows.Forms.UserControl
     {
-        private void InitializeComponentPart2()
+        private void InitializeHeadBedChamberControls()
         {
             // 
             // TBExtruderMotorEnable

@@ -16,7 +16,7 @@ namespace Repetrel
         /// Required method for Designer support - do not modify 
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializePickPlaceLaserProbeControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FDMExtruder));
             this.buttonRotateLeft.MaximumSize = new System.Drawing.Size(55, 48);

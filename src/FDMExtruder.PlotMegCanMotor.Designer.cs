@@ -8,7 +8,7 @@ namespace Repetrel
         /// Required method for Designer support - do not modify 
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializePlotMegCanMotorControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FDMExtruder));
             this.toolTip1.SetToolTip(this.NUDUvataTestTime, "Manual time to be ON in milliseconds\r\n65000 is the maximum\r\ni.e. 10000 will give you 10" +

@@ -2,7 +2,7 @@ namespace Repetrel
 {
     public partial class FDMExtruder : System.Windows.Forms.UserControl
     {
-        private void InitializeComponentPart6()
+        private void InitializeProbePickPlaceCanBoxes()
         {
             this.label31.Location = new System.Drawing.Point(7, 160);
             this.label31.Name = "label31";

@@ -27,7 +27,7 @@ namespace Repetrel
         /// the contents of this method with the code editor.
         /// </summary>
 	    [DebuggerNonUserCode]
-        private void InitializeComponentPart5()
+        private void InitializeUvataOffsetsLaserControls()
         {
             ComponentResourceManager manager = new ComponentResourceManager(typeof(FDMExtruder));
             TBSuckLeft.TextAlign = ContentAlignment.MiddleLeft;
