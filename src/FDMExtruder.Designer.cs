@@ -604,7 +604,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NudDesiredFushionTemp.ValueChanged += new System.EventHandler(this.NudDesiredTemperature_ValueChanged);
+            this.NudDesiredFushionTemp.ValueChanged += new System.EventHandler(this.NudDesiredFushionTemp_ValueChanged);
             this.NudDesiredFushionTemp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.NUD_MouseDown);
             //
             // comboBoxMaterialType
@@ -848,7 +848,7 @@ namespace Repetrel
             this.TSMIFlashSettingsToHead.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F)));
             this.TSMIFlashSettingsToHead.Size = new System.Drawing.Size(614, 54);
             this.TSMIFlashSettingsToHead.Text = "Flash Head Settings";
-            this.TSMIFlashSettingsToHead.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.TSMIFlashSettingsToHead.Click += new System.EventHandler(this.TSMIFlashSettingsToHead_Click);
             //
             // NudXOffset
             //

@@ -13,7 +13,7 @@ namespace Repetrel
             UpdateTemperaturePlotSettings();
         }
 
-        private void button9_Click_1(object sender, EventArgs e)
+        private void button9_Click(object sender, EventArgs e)
         {
             setInkjetPulsesPermm();
         }

@@ -397,7 +397,7 @@ namespace Repetrel
             this.buttonReadSoftwareVersion.TabIndex = 457;
             this.buttonReadSoftwareVersion.Text = "Read";
             this.buttonReadSoftwareVersion.UseVisualStyleBackColor = false;
-            this.buttonReadSoftwareVersion.Click += new System.EventHandler(this.button3_Click);
+            this.buttonReadSoftwareVersion.Click += new System.EventHandler(this.buttonReadSoftwareVersion_Click);
             // 
             // button3
             // 
@@ -409,7 +409,7 @@ namespace Repetrel
             this.button3.TabIndex = 458;
             this.button3.Text = "Prime";
             this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new System.EventHandler(this.button3_Click_1);
+            this.button3.Click += new System.EventHandler(this.button3_Click);
             // 
             // buttonResetDevice
             // 
@@ -433,7 +433,7 @@ namespace Repetrel
             this.buttonPnpPickUpLeft.TabIndex = 460;
             this.buttonPnpPickUpLeft.Text = "PICK UP!!!";
             this.buttonPnpPickUpLeft.UseVisualStyleBackColor = false;
-            this.buttonPnpPickUpLeft.Click += new System.EventHandler(this.button9_Click);
+            this.buttonPnpPickUpLeft.Click += new System.EventHandler(this.buttonPnpPickUpLeft_Click);
             // 
             // buttonPnpPlaceDnLeft
             // 
@@ -445,7 +445,7 @@ namespace Repetrel
             this.buttonPnpPlaceDnLeft.TabIndex = 461;
             this.buttonPnpPlaceDnLeft.Text = "Place Down";
             this.buttonPnpPlaceDnLeft.UseVisualStyleBackColor = false;
-            this.buttonPnpPlaceDnLeft.Click += new System.EventHandler(this.button10_Click);
+            this.buttonPnpPlaceDnLeft.Click += new System.EventHandler(this.buttonPnpPlaceDnLeft_Click);
             // 
             // NUDLaserTestTime
             // 

@@ -650,7 +650,7 @@ namespace Repetrel
             }
         }
 
-        private void NudDesiredTemperature_ValueChanged(object sender, EventArgs e)
+        private void NudDesiredFushionTemp_ValueChanged(object sender, EventArgs e)
         {
             TBFusionChamberHeaterEnable.UncheckedText
             = TBFusionChamberHeaterEnable.CheckedText

@@ -28,7 +28,7 @@ namespace Repetrel
             this.toolTip1.SetToolTip(this.buttonRotateLeft, "Rotates Left Vacuum wand 2 degrees");
             this.buttonRotateLeft.UseCompatibleTextRendering = true;
             this.buttonRotateLeft.UseVisualStyleBackColor = false;
-            this.buttonRotateLeft.Click += new System.EventHandler(this.button13_Click);
+            this.buttonRotateLeft.Click += new System.EventHandler(this.buttonRotateLeft_Click);
             // NUDRotateSpeed
             // 
             this.NUDRotateSpeed.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -72,7 +72,7 @@ namespace Repetrel
             this.toolTip1.SetToolTip(this.buttonRotateRight, "Rotates Right Vacuum wand 2 degrees");
             this.buttonRotateRight.UseCompatibleTextRendering = true;
             this.buttonRotateRight.UseVisualStyleBackColor = false;
-            this.buttonRotateRight.Click += new System.EventHandler(this.button18_Click);
+            this.buttonRotateRight.Click += new System.EventHandler(this.buttonRotateRight_Click);
             // 
             // button19
             // 
@@ -110,7 +110,7 @@ namespace Repetrel
         "\nthen returns to park position\r\n(hopefully with the part on the end). ");
             this.buttonPnpPickUpRight.UseCompatibleTextRendering = true;
             this.buttonPnpPickUpRight.UseVisualStyleBackColor = false;
-            this.buttonPnpPickUpRight.Click += new System.EventHandler(this.buttonPickUpRight_Click);
+            this.buttonPnpPickUpRight.Click += new System.EventHandler(this.buttonPnpPickUpRight_Click);
             // 
             // buttonPnpPlaceDnright
             // 
@@ -129,7 +129,7 @@ namespace Repetrel
         "dwell time\r\nthen returns to park position");
             this.buttonPnpPlaceDnright.UseCompatibleTextRendering = true;
             this.buttonPnpPlaceDnright.UseVisualStyleBackColor = false;
-            this.buttonPnpPlaceDnright.Click += new System.EventHandler(this.buttonPlaceDnRight_Click);
+            this.buttonPnpPlaceDnright.Click += new System.EventHandler(this.buttonPnpPlaceDnright_Click);
             // 
             // button14
             // 
@@ -1326,7 +1326,7 @@ namespace Repetrel
             this.toolTip1.SetToolTip(this.buttonMotorDirection, "Set Direction of Spindle");
             this.buttonMotorDirection.UseCompatibleTextRendering = true;
             this.buttonMotorDirection.UseVisualStyleBackColor = false;
-            this.buttonMotorDirection.Click += new System.EventHandler(this.button11_Click);
+            this.buttonMotorDirection.Click += new System.EventHandler(this.buttonMotorDirection_Click);
             // 
             // label69
             // 

@@ -317,7 +317,7 @@ namespace Repetrel
             this.toolTip1.SetToolTip(this.button9, "sends initialization strings based on gui Numeric up down settings");
             this.button9.UseCompatibleTextRendering = true;
             this.button9.UseVisualStyleBackColor = false;
-            this.button9.Click += new System.EventHandler(this.button9_Click_1);
+            this.button9.Click += new System.EventHandler(this.button9_Click);
             // 
             // button10
             // 
@@ -727,7 +727,7 @@ namespace Repetrel
             this.TBMegFDac_Control.UncheckedTextColor = System.Drawing.Color.Black;
             this.TBMegFDac_Control.UseCompatibleTextRendering = true;
             this.TBMegFDac_Control.UseVisualStyleBackColor = false;
-            this.TBMegFDac_Control.Click += new System.EventHandler(this.TBMegOn_Off_Control_Click);
+            this.TBMegFDac_Control.Click += new System.EventHandler(this.TBMegFDac_Control_Click);
             // 
             // TBMegBuckDuty
             // 

@@ -326,7 +326,7 @@ namespace Repetrel
 
         }
 
-        private void GBPickPlaceUpDnControl_Enter(object sender, EventArgs e)
+        private void GBPnPUpDnControl_Enter(object sender, EventArgs e)
         {
 
         }
@@ -369,7 +369,7 @@ namespace Repetrel
             }
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void TSMIFlashSettingsToHead_Click(object sender, EventArgs e)
         {
             // This writes the current settings to the head at this address as its defaults, after
             // confirmation.
@@ -460,7 +460,7 @@ namespace Repetrel
 
         }
 
-        private void toggleButton2_Click(object sender, EventArgs e)
+        private void TBUvataPowerEnable_Click(object sender, EventArgs e)
         {
             TBUvataControl.Text = NUDUvataDesiredPower.Value.ToString() + "%";
             // Off sends E0 and on sends E1.0, both for this head address. The button text shows
@@ -472,7 +472,7 @@ namespace Repetrel
             else
                 injectManualCommand("M620 E1.0 T" + NudExtruderAddress.Value.ToString());
         }
-        private void TBUvataTest_Click(object sender, EventArgs e)
+        private void TBUvataControl_Click(object sender, EventArgs e)
         {
             // Sets the current control first so the power routine knows which value it is working
             // from.
@@ -490,7 +490,7 @@ namespace Repetrel
 
         }
 
-        private void TBMegOn_Off_Control_Click(object sender, EventArgs e)
+        private void TBMegFDac_Control_Click(object sender, EventArgs e)
         {
             CurrentNUD = NUDFDacValue;
             if (TBMegFDac_Control.STATE)

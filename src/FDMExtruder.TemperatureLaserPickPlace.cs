@@ -302,7 +302,7 @@ namespace Repetrel
             }
         }
         
-        private void button2_Click(object sender, EventArgs e)
+        private void buttonAutoSetHeadOffsets_Click(object sender, EventArgs e)
         {
             int intAdd= (int)NudExtruderAddress.Value %10;
             TryInjectManualCommand( "M6 I0 T" + NudExtruderAddress.Value.ToString() + " O" + intAdd.ToString() + " X" + NudXOffset.Value.ToString() + " Y" + NudYOffset.Value.ToString() + " Z" + NudZOffset.Value.ToString());
@@ -418,7 +418,7 @@ namespace Repetrel
                     break;
             }
         }
-        private void button2_Click_1(object sender, EventArgs e)
+        private void button2_Click(object sender, EventArgs e)
         {
             UpdateHeadOffset(this);
         }
@@ -430,7 +430,7 @@ namespace Repetrel
             TryInjectManualCommandFirst(setPowerFactor);
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void buttonReadSoftwareVersion_Click(object sender, EventArgs e)
         {
             textBoxSoapDisplay.Clear();
             int intAdd = (int)NudExtruderAddress.Value;
@@ -438,7 +438,7 @@ namespace Repetrel
             TryInjectManualCommandFirst("M743 T" + intAdd.ToString() + " S0");
         }
 
-        private void TBLaserFanControl_Click(object sender, EventArgs e)
+        private void TBLaserPowerSupplyControl_Click(object sender, EventArgs e)
         {
             if (TBLaserPowerSupplyControl.STATE == true)
             {
@@ -464,7 +464,7 @@ namespace Repetrel
             }
         }
 
-        private void button3_Click_1(object sender, EventArgs e)
+        private void button3_Click(object sender, EventArgs e)
         {
             TryInjectManualCommandFirst("M722 S" + NudPrimeRate.Value.ToString() + " E" + NudPrimeSteps.Value.ToString() + " P" + NudPrimePreamble.Value.ToString() + "I0 T" + NudExtruderAddress.Value.ToString());
         }
@@ -482,22 +482,22 @@ namespace Repetrel
             }
         }
 
-        private void button9_Click(object sender, EventArgs e)
+        private void buttonPnpPickUpLeft_Click(object sender, EventArgs e)
         {
             TryInjectManualCommand("M632 H1 S5 V1 P1 T" + NudExtruderAddress.Value.ToString() + "; Left pick w/ auto vac and go to park position");
         }
 
-        private void button10_Click(object sender, EventArgs e)
+        private void buttonPnpPlaceDnLeft_Click(object sender, EventArgs e)
         {
             TryInjectManualCommand("M632 H1 S6 V1 P1 T" + NudExtruderAddress.Value.ToString() + "; Left place w / auto vac and go to park position");
         }
 
-        private void buttonPickUpRight_Click(object sender, EventArgs e)
+        private void buttonPnpPickUpRight_Click(object sender, EventArgs e)
         {
             TryInjectManualCommand("M632 H0 S5 V1 P1 T" + NudExtruderAddress.Value.ToString() + "; RIGHT pick w/ auto vac and go to park position");
         }
 
-        private void buttonPlaceDnRight_Click(object sender, EventArgs e)
+        private void buttonPnpPlaceDnright_Click(object sender, EventArgs e)
         {
             TryInjectManualCommand("M632 H0 S6 V1 P1 T" + NudExtruderAddress.Value.ToString() + "; RIGHT place w / auto vac and go to park position");
         }
@@ -571,7 +571,7 @@ namespace Repetrel
 
 
 
-        private void button11_Click(object sender, EventArgs e)
+        private void buttonMotorDirection_Click(object sender, EventArgs e)
         {
             if (buttonMotorDirection.Text.Contains("CCW"))
             {
@@ -658,7 +658,7 @@ namespace Repetrel
             TryInjectManualCommandFirst("M632 H2 S1 P1 T" +NudExtruderAddress.Value.ToString());
         }
 
-        private void button13_Click(object sender, EventArgs e)
+        private void buttonRotateLeft_Click(object sender, EventArgs e)
         {
             if ((ModifierKeys & Keys.Shift) != 0)
             {
@@ -672,7 +672,7 @@ namespace Repetrel
             RotatePart(45.0f, 0);
         }
 
-        private void button18_Click(object sender, EventArgs e)
+        private void buttonRotateRight_Click(object sender, EventArgs e)
         {
             if ((ModifierKeys & Keys.Shift) != 0)
             {

@@ -66,7 +66,7 @@ namespace Repetrel
             TBUvataControl.UncheckedTextColor = Color.Black;
             TBUvataControl.UseCompatibleTextRendering = true;
             TBUvataControl.UseVisualStyleBackColor = false;
-            TBUvataControl.Click += TBUvataTest_Click;
+            TBUvataControl.Click += TBUvataControl_Click;
 
 
             TBUvataPowerEnable.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -94,7 +94,7 @@ namespace Repetrel
             TBUvataPowerEnable.UncheckedTextColor = Color.Black;
             TBUvataPowerEnable.UseCompatibleTextRendering = true;
             TBUvataPowerEnable.UseVisualStyleBackColor = false;
-            TBUvataPowerEnable.Click += toggleButton2_Click;
+            TBUvataPowerEnable.Click += TBUvataPowerEnable_Click;
 
 
             TBMillDrillControl.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -185,7 +185,7 @@ namespace Repetrel
             TBLaserPowerSupplyControl.UncheckedTextColor = Color.Black;
             TBLaserPowerSupplyControl.UseCompatibleTextRendering = true;
             TBLaserPowerSupplyControl.UseVisualStyleBackColor = false;
-            TBLaserPowerSupplyControl.Click += TBLaserFanControl_Click;
+            TBLaserPowerSupplyControl.Click += TBLaserPowerSupplyControl_Click;
 
 
             buttonIncreaseNud.FlatStyle = FlatStyle.Popup;
@@ -234,7 +234,7 @@ namespace Repetrel
             button2.TextImageRelation = TextImageRelation.ImageAboveText;
             toolTip1.SetToolTip((Control)button2, "Sends \"M705 Txx\" where xx is the address of any unit to be reset, resets this print head controller");
             button2.UseVisualStyleBackColor = false;
-            button2.Click += button2_Click_1;
+            button2.Click += button2_Click;
             buttonAutoSetHeadOffsets.BackColor = Color.Yellow;
             buttonAutoSetHeadOffsets.FlatStyle = FlatStyle.Popup;
             buttonAutoSetHeadOffsets.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -252,7 +252,7 @@ namespace Repetrel
             toolTip1.SetToolTip((Control)buttonAutoSetHeadOffsets, "Sends \"M705 Txx\" where xx is the address of any unit to be reset, resets this print head controller");
             buttonAutoSetHeadOffsets.UseCompatibleTextRendering = true;
             buttonAutoSetHeadOffsets.UseVisualStyleBackColor = false;
-            buttonAutoSetHeadOffsets.Click += button2_Click;
+            buttonAutoSetHeadOffsets.Click += buttonAutoSetHeadOffsets_Click;
             label17.BackColor = Color.Black;
             label17.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             label17.ForeColor = Color.Aqua;
@@ -766,7 +766,7 @@ namespace Repetrel
             GBPnPUpDnControl.TabStop = false;
             GBPnPUpDnControl.Text = "UP / Down";
             GBPnPUpDnControl.Visible = false;
-            GBPnPUpDnControl.Enter += GBPickPlaceUpDnControl_Enter;
+            GBPnPUpDnControl.Enter += GBPnPUpDnControl_Enter;
             timer1.Enabled = true;
             timer1.Interval = 500;
             timer1.Tick += timer1_Tick;
