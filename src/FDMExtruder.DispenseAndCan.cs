@@ -108,20 +108,19 @@ namespace Repetrel
 
         private void btnCanFanOnOff_Click(object sender, EventArgs e)
         {
-            // STATE false sends 0 and true sends 1. Channel 2 is used for the fan here.
+            // STATE false sends 0 and true sends 1.
             if (!btnCanFanOnOff.STATE)
-                RequestCanSimpleControl?.Invoke((int)ADDRESS, 2, 0);
+                RequestCanSimpleControl?.Invoke((int)ADDRESS, (int)CANCTRLCMD.CAN_CTRL_FAN, 0);
             else
-                RequestCanSimpleControl?.Invoke((int)ADDRESS, 2, 1);
+                RequestCanSimpleControl?.Invoke((int)ADDRESS, (int)CANCTRLCMD.CAN_CTRL_FAN, 1);
         }
 
         private void btnCanHeatOnOff_Click(object sender, EventArgs e)
         {
-            // Channel 1 is used for the heater.
             if (!btnCanHeatOnOff.STATE)
-                RequestCanSimpleControl?.Invoke((int)ADDRESS, 1, 0);
+                RequestCanSimpleControl?.Invoke((int)ADDRESS, (int)CANCTRLCMD.CAN_CTRL_HEAT, 0);
             else
-                RequestCanSimpleControl?.Invoke((int)ADDRESS, 1, 1);
+                RequestCanSimpleControl?.Invoke((int)ADDRESS, (int)CANCTRLCMD.CAN_CTRL_HEAT, 1);
         }
 
         private void btnFwmUpdate_Click(object sender, EventArgs e)
@@ -131,11 +130,11 @@ namespace Repetrel
 
         private void RegisterExtruderWithCan()
         {
-            // Values 0 through 3 are sent on channel 0, in this order.
-            RequestCanSimpleControl?.Invoke((int)ADDRESS, 0, 0);
-            RequestCanSimpleControl?.Invoke((int)ADDRESS, 0, 1);
-            RequestCanSimpleControl?.Invoke((int)ADDRESS, 0, 2);
-            RequestCanSimpleControl?.Invoke((int)ADDRESS, 0, 3);
+            // Values 0 through 3 are sent on the system channel, in this order.
+            RequestCanSimpleControl?.Invoke((int)ADDRESS, (int)CANCTRLCMD.CAN_CTRL_SYSTEM, 0);
+            RequestCanSimpleControl?.Invoke((int)ADDRESS, (int)CANCTRLCMD.CAN_CTRL_SYSTEM, 1);
+            RequestCanSimpleControl?.Invoke((int)ADDRESS, (int)CANCTRLCMD.CAN_CTRL_SYSTEM, 2);
+            RequestCanSimpleControl?.Invoke((int)ADDRESS, (int)CANCTRLCMD.CAN_CTRL_SYSTEM, 3);
         }
 
         private void NUD_PWM1_Freq_DoubleClick(object sender, EventArgs e)
