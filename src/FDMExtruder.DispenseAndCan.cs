@@ -76,8 +76,6 @@ namespace Repetrel
 
         public void SetCanMotorControlParameters()
         {
-            int stepMode = comboBoxStepMode.SelectedIndex;
-            string jogRate = NUDMaxJogRate.Value.ToString();
             int data1 = ComboBoxCanMotorEncoderCalibrationMethod.SelectedIndex;
             int data2 = ComboBoxCanMotorEncoderPrediction.SelectedIndex;
             int pidMethod = ComboBoxCanMotorPIDMethod.SelectedIndex;

@@ -42,8 +42,7 @@ namespace Repetrel
                 case HeadType.HotColdBed:
                     SetupHeadDisplay(GBArrayHotBed, "H/C Bed", true, false, false);
                     // Only the Minimum of the head setpoint is lowered here. The bed minimum
-                    // control is given a value of -30, but its Minimum is not changed in the code
-                    // shown.
+                    // control is given a value of -30, but its Minimum is not changed.
                     NudDesiredFushionTemp.Minimum = -30;
                     NUDMINHotBedDesiredTEmp.Value = -30;
                     SetMaxTemperature(125f);
@@ -153,8 +152,7 @@ namespace Repetrel
         /// </summary>
         public void SetupHeadDisplay(GroupBox[] WorkGBox, string HeadLabel, bool ShowHeatereEnble, bool ShowMotor, bool ShowFan)
         {
-            bool ShowTemperture = true;
-            SetupHeadDisplay(WorkGBox, HeadLabel, ShowHeatereEnble, ShowMotor, ShowFan, ShowTemperture);
+            SetupHeadDisplay(WorkGBox, HeadLabel, ShowHeatereEnble, ShowMotor, ShowFan, true);
         }
 
         /// <summary>
@@ -585,7 +583,6 @@ namespace Repetrel
             if (TBFusionChamberHeaterEnable.STATE)
             {
                 TryInjectManualCommandFirst("M104 S" + NudDesiredFushionTemp.Value.ToString() + " T" + NudExtruderAddress.Value.ToString());
-                DesriedTemperature = (float)NudDesiredFushionTemp.Value;
                 LastAdjustedDesiredTemperature = DesriedTemperature = (float)NudDesiredFushionTemp.Value;
             }
             else
@@ -664,10 +661,8 @@ namespace Repetrel
         /// </summary>
         public string GetComboBoxSelectedItem(ComboBox BoxToRead)
         {
-            string Result = "Default";
             if (BoxToRead.SelectedIndex < 0) BoxToRead.SelectedIndex = 0;
-            Result = BoxToRead.SelectedItem.ToString();
-            return Result;
+            return BoxToRead.SelectedItem.ToString();
         }
     }
 }

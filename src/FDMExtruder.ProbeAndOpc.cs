@@ -88,7 +88,7 @@ namespace Repetrel
 
             // Shift is read once here, so the warning text and the flash code always name the same
             // board revision.
-            bool shiftKeyDown = (Control.ModifierKeys & (Keys.Shift)) != 0;
+            bool shiftKeyDown = (Control.ModifierKeys & Keys.Shift) != 0;
 
             if (shiftKeyDown == true)
             {
@@ -618,7 +618,6 @@ namespace Repetrel
             HeaterDutyNode = null;
             FanDutyNode = null;
             string name = "T" + extruderArrayIndex.ToString() + "_";
-            string HeadTypeName = HEADTYPE.ToString();
             ParentName = name + HEADTYPE.ToString();
             // The object is added whenever the callback is set, even if the variable callback is
             // missing and the method returns next.
@@ -753,7 +752,6 @@ namespace Repetrel
         {
 
             string name = "T" + extruderArrayIndex.ToString() + "_";
-            string HeadTypeName = HEADTYPE.ToString();
             ParentName = name + HEADTYPE.ToString();
        
            

@@ -131,7 +131,6 @@ namespace Repetrel
         {
             // The encoded character is the selected index shifted into the digit range, e.g. index
             // 3 gives '3' and index 12 gives '='.
-            char c = '0';
             int t = comboBoxModelNumber.SelectedIndex;
             // Indexes outside 0..255 collapse to 0, so an empty selection and index 0 both encode
             // as '0'.
@@ -142,30 +141,25 @@ namespace Repetrel
             // by subtracting one from any code above '9'.
             t += 48;
             if (t > 57) t++;
-            c = (Char)t;
-            return c;
+            return (char)t;
         }
         public char GetHeadSubtype() //this gets the head subtype, currently just the index on the choices menu
         {
-            char c = '0';
             int t = comboBoxDeviceSubtype.SelectedIndex;
             if (t < 0) t = 0;
             if (t > 255) t = 0;
             t += 48;
             if (t > 57) t++;
-            c = (Char)t;
-            return c;
+            return (char)t;
         }
         public char GetPcbVersion()
         {
-            char c = '0';
             int t = comboBoxPCBType.SelectedIndex;
             if (t < 0) t = 0;
             if (t > 255) t = 0;
             t += 48;
             if (t > 57) t++;
-            c = (Char)t;
-            return c;
+            return (char)t;
         }
         /// <summary>
         /// Same index-to-character coding as GetHeadType, applied to whichever RTD combo box is
@@ -173,14 +167,12 @@ namespace Repetrel
         /// </summary>
         public char GetRTDType(ComboBox rtdcombobox)
         {
-            char c = '0';
             int t = rtdcombobox.SelectedIndex;
             if (t < 0) t = 0;
             if (t > 255) t = 0;
             t += 48;
             if (t > 57) t++;
-            c = (Char)t;
-            return c;
+            return (char)t;
         }
         // ALL THIS GETS SERIALIZED FOR THE DESKTOP PRINTERS MASTER SETTINGS
         #endregion
@@ -222,7 +214,6 @@ namespace Repetrel
             extruder_type_string += "," + TBPlotTemp.STATE.ToString(); //12
             extruder_type_string += "," + TBPlotHeaterDuty.STATE.ToString();//13
             extruder_type_string += "," + TBPlotDFanDuty.STATE.ToString(); //14
-            i = 0;
             // One field per NumericUpDown, up to the first null slot; the count written here must
             // match the count DeSerialize reads, or every later field shifts.
             while (i < NUDArray.Length)
@@ -273,7 +264,6 @@ namespace Repetrel
             {
                 textBoxSoapDisplay.Text = MasterSettingsString;
                 int parseindex = 0;
-                if (MasterSettingsString == null) return false;
                 string[] settingstring = MasterSettingsString.Split(new Char[] { ',' });
                 if (settingstring.Length < 4) return false;
                 string HeadCode = settingstring[0];
@@ -460,7 +450,7 @@ namespace Repetrel
         /// </summary>
         public void SetFanSpeed(int DesiredFanSpeed)
         {
-            TBMillDrillControl.Text = TBFanControl.Text = (DesiredFanSpeed).ToString() + " %";
+            TBMillDrillControl.Text = TBFanControl.Text = DesiredFanSpeed.ToString() + " %";
             TBLaserPowerSupplyControl.Text = TBFanControl.Text;
             if (WorkingGroupBoxArray == GBArrayMillHead)
             {
@@ -744,7 +734,7 @@ namespace Repetrel
         private void labelRetract_Click(object sender, EventArgs e)
         {
            
-           TryInjectManualCommandFirst("M721 S" + NudRetractRate.Value.ToString() + " E" + NudRetractSteps.Value.ToString() + " P" + NudRetractPreamble.Value.ToString() + "I0 T" + NudExtruderAddress.Value.ToString()); ;
+           TryInjectManualCommandFirst("M721 S" + NudRetractRate.Value.ToString() + " E" + NudRetractSteps.Value.ToString() + " P" + NudRetractPreamble.Value.ToString() + "I0 T" + NudExtruderAddress.Value.ToString());
            
         }
 
@@ -836,7 +826,7 @@ namespace Repetrel
             // matching DetermineHeadOffset for those addresses.
             streamWriter.Write("M6 T"
                           + NudExtruderAddress.Value.ToString() +
-                          " O" + (GetHeadIndex() + 1).ToString() +
+                          " O" + (h_indx + 1).ToString() +
                           " X" + NudXOffset.Value.ToString() +
                           " Y" + NudYOffset.Value.ToString() +
                           " Z" + NudZOffset.Value.ToString() + "\n"

@@ -50,7 +50,7 @@ namespace Repetrel
 
         private void buttonFlashSettings_Click(object sender, EventArgs e)
         {
-            string soapString = serializeTool();
+            serializeTool();
         }
 
         private void buttonFlashSettings_MouseDown(object sender, MouseEventArgs e)
@@ -98,25 +98,21 @@ namespace Repetrel
                 string strHumidity;
                 float anAmps = 0.0f;
                 double setPowerLevel = 0.0;
-                int mixedHumAndTemp = 0;
-
-                System.Int64 timeStamp = System.DateTime.Now.Ticks;
-
                 if (subTokens.Length < 1) return;
                 if (subTokens.Length >= 5)
                 {
-                    float heaterValue = (float)Convert.ToSingle(subTokens[1]);
-                    float dutyValue = (float)Convert.ToSingle(subTokens[2]);
-                    float chamberValue = (float)Convert.ToSingle(subTokens[3]);
-                    float auxValue = (float)Convert.ToSingle(subTokens[4]);
+                    float heaterValue = Convert.ToSingle(subTokens[1]);
+                    float dutyValue = Convert.ToSingle(subTokens[2]);
+                    float chamberValue = Convert.ToSingle(subTokens[3]);
+                    float auxValue = Convert.ToSingle(subTokens[4]);
                     heaterTemperature = subTokens[1];
-                    ActualTemperature = (float)Convert.ToSingle(heaterTemperature);
+                    ActualTemperature = Convert.ToSingle(heaterTemperature);
                    
                     heaterDuty = subTokens[2];
                     fanTemperature = subTokens[3];
-                    ChamberTemp = (float)Convert.ToSingle(fanTemperature);
+                    ChamberTemp = Convert.ToSingle(fanTemperature);
                     strHumidity = subTokens[4];
-                    Humidity = (float)Convert.ToSingle(strHumidity);
+                    Humidity = Convert.ToSingle(strHumidity);
                     labelChamberHumidity.Text = "H=" + strHumidity + "%";
                     labelChamberTemp.Text = "T=" + ChamberTemp.ToString() + "°C";
 
@@ -134,11 +130,6 @@ namespace Repetrel
                     labelRawAdc.Text = chamberValue.ToString();
 
                     label4_20Ma.Text = Adjusted4_20Ma.ToString();
-
-
-                    mixedHumAndTemp=(int)Humidity * 4096;
-                    mixedHumAndTemp += (int)ChamberTemp;
-
                     anAmps = chamberValue / 10.0f;
                     setPowerLevel = ((double)anAmps * (double)laserPowerMultiplier * (double)NUDLaserPowerMultiplier.Value);
                     laserPower = setPowerLevel.ToString("0.#");
@@ -154,7 +145,7 @@ namespace Repetrel
                     writeOpcNodeData?.Invoke(DesiredTemperatureNode, NudDesiredFushionTemp.Value.ToString());
 
                     ZalnotraPrinterControls.GraphChannelDataPoint newDataPoint = new ZalnotraPrinterControls.GraphChannelDataPoint();
-                    newDataPoint.ElapsedTimeInTicks = (System.DateTime.Now).Ticks;
+                    newDataPoint.ElapsedTimeInTicks = System.DateTime.Now.Ticks;
                     if (TBFusionChamberHeaterEnable.STATE)
                     {
                         newDataPoint.DataPoints[0] = (float)NudDesiredFushionTemp.Value;
@@ -323,7 +314,7 @@ namespace Repetrel
         public void SetLaserPowerFromGUI()
         {
             int DesiredPower = (int)NUDDesiredLaserPower.Value;
-            if ((float)DesiredPower > 100.0f) DesiredPower = 100;
+            if (DesiredPower > 100) DesiredPower = 100;
             SetLaserPowerFromGUI( DesiredPower);
         }
        public void setInkjetPulsesPermm()
@@ -355,7 +346,7 @@ namespace Repetrel
         public void SetUvataPowerFromGUI()
         {
             int DesiredPower = (int)NUDUvataDesiredPower.Value;
-            if ((float)DesiredPower > 100.0f) DesiredPower = 100;
+            if (DesiredPower > 100) DesiredPower = 100;
             SetUvataPowerFromGUI(DesiredPower);
         }
         public void SetUvataPowerFromGUI(int DesiredPower)
@@ -505,7 +496,7 @@ namespace Repetrel
         public void PickUpLeftPart()
         {
             float pulseTimer = (float)(NudPrimeSteps.Value / NudPrimeRate.Value);
-            int timeInMSecs = (int)(pulseTimer *= 1000.0f);
+            int timeInMSecs = (int)(pulseTimer * 1000.0f);
             TryInjectManualCommand("M106 S3 T" + NudExtruderAddress.Value.ToString());
             TBSuckLeft.STATE = true;
             TryInjectManualCommand("M721 S" + NudPrimeRate.Value.ToString() + " E" + NudPrimeSteps.Value.ToString() + " P0 I0 T" + NudExtruderAddress.Value.ToString());
@@ -528,7 +519,7 @@ namespace Repetrel
         public void PlaceLeftPart(bool ChickenMode)
         {
             float pulseTimer = (float)(NudRetractSteps.Value / NudRetractRate.Value);
-            int timeInMSecs = (int)(pulseTimer *= 1000.0f);
+            int timeInMSecs = (int)(pulseTimer * 1000.0f);
 
             if (ChickenMode)
             {
@@ -554,9 +545,6 @@ namespace Repetrel
         }
         public void PlaceRightPart(bool ChickenMode)
         {
-            float pulseTimer = (float)(NudRetractSteps.Value / NudRetractRate.Value);
-            int timeInMSecs = (int)(pulseTimer *= 1000.0f);
-
             if (ChickenMode)
             {
                 TryInjectManualCommand("M0 ;press continue to actually place the part");

@@ -32,7 +32,7 @@ namespace Repetrel
             ComponentResourceManager manager = new ComponentResourceManager(typeof(FDMExtruder));
             TBSuckLeft.TextAlign = ContentAlignment.MiddleLeft;
             TBSuckLeft.TextImageRelation = TextImageRelation.TextAboveImage;
-            toolTip1.SetToolTip((Control)TBSuckLeft, "Turns Left vacuum wand Suction On/Off");
+            toolTip1.SetToolTip(TBSuckLeft, "Turns Left vacuum wand Suction On/Off");
             TBSuckLeft.UncheckedColor = Color.Lime;
             TBSuckLeft.UncheckedText = "SUCK";
             TBSuckLeft.UncheckedTextColor = Color.Black;
@@ -60,7 +60,7 @@ namespace Repetrel
             TBUvataControl.Text = "10%";
             TBUvataControl.TextAlign = ContentAlignment.MiddleLeft;
             TBUvataControl.TextImageRelation = TextImageRelation.TextBeforeImage;
-            toolTip1.SetToolTip((Control)TBUvataControl, "Turns ON the UVLIGHT for the programmed amount of\r\nmilliseconds and percent power.");
+            toolTip1.SetToolTip(TBUvataControl, "Turns ON the UVLIGHT for the programmed amount of\r\nmilliseconds and percent power.");
             TBUvataControl.UncheckedColor = Color.Lime;
             TBUvataControl.UncheckedText = "RUN";
             TBUvataControl.UncheckedTextColor = Color.Black;
@@ -88,7 +88,7 @@ namespace Repetrel
             TBUvataPowerEnable.TabIndex = 364;
             TBUvataPowerEnable.Text = "OFF";
             TBUvataPowerEnable.TextImageRelation = TextImageRelation.TextBeforeImage;
-            toolTip1.SetToolTip((Control)TBUvataPowerEnable, "Controls Main Power to UV PEN power regulator.\r\nMust be enabled for Manual operation of the UV Light.");
+            toolTip1.SetToolTip(TBUvataPowerEnable, "Controls Main Power to UV PEN power regulator.\r\nMust be enabled for Manual operation of the UV Light.");
             TBUvataPowerEnable.UncheckedColor = Color.Lime;
             TBUvataPowerEnable.UncheckedText = "OFF";
             TBUvataPowerEnable.UncheckedTextColor = Color.Black;
@@ -119,7 +119,7 @@ namespace Repetrel
             TBMillDrillControl.Text = "OFF";
             TBMillDrillControl.TextAlign = ContentAlignment.MiddleLeft;
             TBMillDrillControl.TextImageRelation = TextImageRelation.TextBeforeImage;
-            toolTip1.SetToolTip((Control)TBMillDrillControl, "Turns ON/OFF the Spindle");
+            toolTip1.SetToolTip(TBMillDrillControl, "Turns ON/OFF the Spindle");
             TBMillDrillControl.UncheckedColor = Color.Lime;
             TBMillDrillControl.UncheckedText = "RUN";
             TBMillDrillControl.UncheckedTextColor = Color.Black;
@@ -150,7 +150,7 @@ namespace Repetrel
             TBLaserControl.Text = "10%";
             TBLaserControl.TextAlign = ContentAlignment.MiddleLeft;
             TBLaserControl.TextImageRelation = TextImageRelation.TextBeforeImage;
-            toolTip1.SetToolTip((Control)TBLaserControl, manager.GetString("TBLaserControl.ToolTip"));
+            toolTip1.SetToolTip(TBLaserControl, manager.GetString("TBLaserControl.ToolTip"));
             TBLaserControl.UncheckedColor = Color.Lime;
             TBLaserControl.UncheckedText = "RUN";
             TBLaserControl.UncheckedTextColor = Color.Black;
@@ -179,7 +179,7 @@ namespace Repetrel
             TBLaserPowerSupplyControl.TabIndex = 361;
             TBLaserPowerSupplyControl.Text = "OFF";
             TBLaserPowerSupplyControl.TextImageRelation = TextImageRelation.TextBeforeImage;
-            toolTip1.SetToolTip((Control)TBLaserPowerSupplyControl, "Controls Main Power to Laser power regulator");
+            toolTip1.SetToolTip(TBLaserPowerSupplyControl, "Controls Main Power to Laser power regulator");
             TBLaserPowerSupplyControl.UncheckedColor = Color.Lime;
             TBLaserPowerSupplyControl.UncheckedText = "OFF";
             TBLaserPowerSupplyControl.UncheckedTextColor = Color.Black;
@@ -198,7 +198,7 @@ namespace Repetrel
             buttonIncreaseNud.Name = "buttonIncreaseNud";
             buttonIncreaseNud.Size = new Size(55, 55);
             buttonIncreaseNud.TabIndex = 377;
-            toolTip1.SetToolTip((Control)buttonIncreaseNud, "Increment selected Value");
+            toolTip1.SetToolTip(buttonIncreaseNud, "Increment selected Value");
             buttonIncreaseNud.UseVisualStyleBackColor = true;
             buttonIncreaseNud.Click += buttonIncreaseNud_Click;
 
@@ -213,7 +213,7 @@ namespace Repetrel
             buttonDecreaseNUD.Name = "buttonDecreaseNUD";
             buttonDecreaseNUD.Size = new Size(55, 55);
             buttonDecreaseNUD.TabIndex = 376;
-            toolTip1.SetToolTip((Control)buttonDecreaseNUD, "Decrement Selected Value");
+            toolTip1.SetToolTip(buttonDecreaseNUD, "Decrement Selected Value");
             buttonDecreaseNUD.UseVisualStyleBackColor = true;
             buttonDecreaseNUD.Click += buttonDecreaseNUD_Click;
 
@@ -232,7 +232,7 @@ namespace Repetrel
             button2.Text = "Grab";
             button2.TextAlign = ContentAlignment.BottomCenter;
             button2.TextImageRelation = TextImageRelation.ImageAboveText;
-            toolTip1.SetToolTip((Control)button2, "Sends \"M705 Txx\" where xx is the address of any unit to be reset, resets this print head controller");
+            toolTip1.SetToolTip(button2, "Sends \"M705 Txx\" where xx is the address of any unit to be reset, resets this print head controller");
             button2.UseVisualStyleBackColor = false;
             button2.Click += button2_Click;
             buttonAutoSetHeadOffsets.BackColor = Color.Yellow;
@@ -249,7 +249,7 @@ namespace Repetrel
             buttonAutoSetHeadOffsets.Text = "GOTO";
             buttonAutoSetHeadOffsets.TextAlign = ContentAlignment.BottomCenter;
             buttonAutoSetHeadOffsets.TextImageRelation = TextImageRelation.ImageAboveText;
-            toolTip1.SetToolTip((Control)buttonAutoSetHeadOffsets, "Sends \"M705 Txx\" where xx is the address of any unit to be reset, resets this print head controller");
+            toolTip1.SetToolTip(buttonAutoSetHeadOffsets, "Sends \"M705 Txx\" where xx is the address of any unit to be reset, resets this print head controller");
             buttonAutoSetHeadOffsets.UseCompatibleTextRendering = true;
             buttonAutoSetHeadOffsets.UseVisualStyleBackColor = false;
             buttonAutoSetHeadOffsets.Click += buttonAutoSetHeadOffsets_Click;
