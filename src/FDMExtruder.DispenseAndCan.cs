@@ -76,11 +76,11 @@ namespace Repetrel
 
         public void SetCanMotorControlParameters()
         {
-            int data1 = ComboBoxCanMotorEncoderCalibrationMethod.SelectedIndex;
-            int data2 = ComboBoxCanMotorEncoderPrediction.SelectedIndex;
+            int encoderCalibrationMethod = ComboBoxCanMotorEncoderCalibrationMethod.SelectedIndex;
+            int encoderPrediction = ComboBoxCanMotorEncoderPrediction.SelectedIndex;
             int pidMethod = ComboBoxCanMotorPIDMethod.SelectedIndex;
             // Combo box indices are sent as they are, so an empty selection sends -1.
-            TryInjectManualCommand("M785 " + "T" + NudExtruderAddress.Value.ToString() + " O" + pidMethod + " E" + data1 + "F" + data2 + GetMotorResolutionAndCurrentSettingString());
+            TryInjectManualCommand("M785 " + "T" + NudExtruderAddress.Value.ToString() + " O" + pidMethod + " E" + encoderCalibrationMethod + "F" + encoderPrediction + GetMotorResolutionAndCurrentSettingString());
         }
 
         private void buttonCalibrateCanMotor_Click(object sender, EventArgs e)

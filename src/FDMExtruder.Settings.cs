@@ -259,7 +259,7 @@ namespace Repetrel
                 Trace.WriteLine("MasterSettingsString corrupted>>" + MasterSettingsString);
                 return false;
             }
-            int mm = 0;
+            int nudIndex = 0;
             try
             {
                 textBoxSoapDisplay.Text = MasterSettingsString;
@@ -269,10 +269,10 @@ namespace Repetrel
                 string HeadCode = settingstring[0];
                 // The first character of field 0 is decoded back to an index, reversing the skip
                 // past '9'; e.g. '=' (61) becomes 60 then 12.
-                int active_machine = HeadCode[0];
-                if (active_machine > '9') active_machine -= 1;
-                active_machine -= '0';
-                if (active_machine < 0) active_machine = 0;
+                int headTypeIndex = HeadCode[0];
+                if (headTypeIndex > '9') headTypeIndex -= 1;
+                headTypeIndex -= '0';
+                if (headTypeIndex < 0) headTypeIndex = 0;
                 ExtruderModel = settingstring[1];
                 string color = settingstring[2];
                 parseindex++;//2  GO DO BASIC COLOR
@@ -330,17 +330,17 @@ namespace Repetrel
                 // The head type is applied before the NumericUpDown fields are loaded so the
                 // controls match the selected model; it reads the index just loaded from field 4.
                 SetHeadType((HeadType)(comboBoxModelNumber.SelectedIndex));//updates the controls depending on the extruder type
-                mm = 0;
+                nudIndex = 0;
                 // Walks NUDArray in the same order and with the same null stop as serializeTool,
                 // so both sides agree on how many numeric fields sit between field 15 and the
                 // ink-jet cartridge field.
-                while (mm < NUDArray.Length)
+                while (nudIndex < NUDArray.Length)
                 {
-                    if (NUDArray[mm] == null) { break; }
-                    SafeLoad.Load(NUDArray[mm], settingstring[parseindex]);
+                    if (NUDArray[nudIndex] == null) { break; }
+                    SafeLoad.Load(NUDArray[nudIndex], settingstring[parseindex]);
                     parseindex++;
                     if (parseindex == settingstring.Length) return false;
-                    mm++;
+                    nudIndex++;
                 }
                 SafeLoad.Load(ComboBoxInkJetCartridgeType, settingstring[parseindex]); parseindex++;
                 if (parseindex == settingstring.Length) return false;
