@@ -438,7 +438,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPHomeSpeed.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPHomeSpeed.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPMaxTravel
             // 
@@ -466,7 +466,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPMaxTravel.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPMaxTravel.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPopOff
             // 
@@ -488,7 +488,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPopOff.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPopOff.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPHomeHysterisis
             // 
@@ -510,7 +510,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPHomeHysterisis.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPHomeHysterisis.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // numericUpDown1
             // 
@@ -745,7 +745,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPParkPosition.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPParkPosition.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // numericUpDown2
             // 
@@ -795,7 +795,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPickRight.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPickRight.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPickSuckPositionRight
             // 
@@ -822,7 +822,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPickSuckPositionRight.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPickSuckPositionRight.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPlaceRight
             // 
@@ -848,7 +848,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPlaceRight.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPlaceRight.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // numericUpDown3
             // 
@@ -901,7 +901,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPlaceDwellRight.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPlaceDwellRight.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPickDwellRight
             // 
@@ -929,7 +929,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPickDwellRight.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPickDwellRight.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPlaceSuckPositionRIght
             // 
@@ -955,7 +955,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPlaceSuckPositionRIght.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPlaceSuckPositionRIght.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPlaceSuckPositionLeft
             // 
@@ -981,7 +981,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPlaceSuckPositionLeft.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPlaceSuckPositionLeft.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPickDwellLeft
             // 
@@ -1009,7 +1009,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPickDwellLeft.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPickDwellLeft.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPlaceDwellLeft
             // 
@@ -1035,7 +1035,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPlaceDwellLeft.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPlaceDwellLeft.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPickLeft
             // 
@@ -1058,7 +1058,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPickLeft.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPickLeft.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPickSuckPositionLeft
             // 
@@ -1085,7 +1085,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPickSuckPositionLeft.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPickSuckPositionLeft.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // NUDPnPPlaceLeft
             // 
@@ -1111,7 +1111,7 @@ namespace Repetrel
             0,
             0,
             0});
-            this.NUDPnPPlaceLeft.Click += new System.EventHandler(this.NUDPnPHomeHysterisis_Click);
+            this.NUDPnPPlaceLeft.Click += new System.EventHandler(this.NUDPnP_Click);
             // 
             // button26
             // 

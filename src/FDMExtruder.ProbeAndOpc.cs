@@ -331,7 +331,7 @@ namespace Repetrel
 
         }
 
-        private void NUDPnPHomeHysterisis_Click(object sender, EventArgs e)
+        private void NUDPnP_Click(object sender, EventArgs e)
         {
             // Records which numeric control was clicked last, so shared handlers know what to act
             // on.
